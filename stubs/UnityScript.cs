@@ -1,0 +1,2 @@
+// Stands in for Unity's UnityScript library.
+namespace UnityScript.Lang;
