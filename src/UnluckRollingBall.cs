@@ -1,7 +1,5 @@
 using UnityEngine;
 using System;
-using System.Runtime.CompilerServices;
-using S = System;
 using UnityScript.Lang;
 
 [Serializable()]
